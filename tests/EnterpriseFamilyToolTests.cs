@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using LiveCharts.Wpf;
 using Xunit;
 
 namespace EnterpriseFamilyLibraryManagement.Tests
@@ -24,6 +26,21 @@ namespace EnterpriseFamilyLibraryManagement.Tests
       var today = DateTime.Now.Date;
       Assert.Equal(Enumerable.Range(0, 16).Select(i => today.AddDays(i - 15)), data.Select(d => d.Date));
       Assert.NotSame(data, EnterpriseFamilyTool.GetData());
+    }
+
+    [Fact]
+    public void Charts_ShowDailyTotals_AndTestCommandAddsASeries()
+    {
+      EnterpriseFamilyTool.VM = null;
+      var vm = EnterpriseFamilyTool.VM;
+      var totals = EnterpriseFamilyTool.GetData().Select(d => d.Total);
+
+      foreach (var series in new[] { vm.SeriesCollection, vm.SeriesCollection2 })
+        Assert.Equal(totals, (IEnumerable<double>)Assert.IsType<ColumnSeries>(Assert.Single(series)).Values);
+
+      vm.testCommand.Execute(null);
+      Assert.Equal(2, vm.SeriesCollection.Count);
+      Assert.Equal(2, vm.SeriesCollection2.Count);
     }
   }
 }

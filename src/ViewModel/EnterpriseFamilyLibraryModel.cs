@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Input;
 using LiveCharts;
 using ZH.Common.WPF.Base;
@@ -14,12 +15,12 @@ namespace EnterpriseFamilyLibraryManagement.ViewModel
 
     public EnterpriseFamilyLibraryModel()
     {
-      // The constructor and test both fetch chartDatas, but the charts are filled only with the
-      // fixed values 5, 6, 2, 7.
+      // The constructor and test both fetch chartDatas and fill each new column series with their
+      // totals, oldest first.
       var chartDatas = EnterpriseFamilyTool.GetData();
       // Each chart starts with one column series; every test call adds one more.
-      SeriesCollection.Add(new ColumnSeries() { Values = new ChartValues<decimal> { 5, 6, 2, 7 } });
-      SeriesCollection2.Add(new ColumnSeries() { Values = new ChartValues<decimal> { 5, 6, 2, 7 } });
+      SeriesCollection.Add(new ColumnSeries() { Values = new ChartValues<double>(chartDatas.Select(d => d.Total)) });
+      SeriesCollection2.Add(new ColumnSeries() { Values = new ChartValues<double>(chartDatas.Select(d => d.Total)) });
     }
     
     /// <summary>
@@ -57,8 +58,8 @@ namespace EnterpriseFamilyLibraryManagement.ViewModel
     private void test()
     {
       var chartDatas = EnterpriseFamilyTool.GetData();
-      SeriesCollection.Add(new ColumnSeries() { Values = new ChartValues<decimal> { 5, 6, 2, 7 } });
-      SeriesCollection2.Add(new ColumnSeries() { Values = new ChartValues<decimal> { 5, 6, 2, 7 } });
+      SeriesCollection.Add(new ColumnSeries() { Values = new ChartValues<double>(chartDatas.Select(d => d.Total)) });
+      SeriesCollection2.Add(new ColumnSeries() { Values = new ChartValues<double>(chartDatas.Select(d => d.Total)) });
     }
   }
 }

@@ -16,5 +16,8 @@ namespace LiveCharts
   /// </summary>
   public class ChartValues<T> : List<T>
   {
+    public ChartValues(IEnumerable<T> values) : base(values)
+    {
+    }
   }
 }
